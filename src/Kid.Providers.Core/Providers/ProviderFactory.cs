@@ -21,7 +21,7 @@ namespace Kid.Providers
         /// </summary>
         public ProviderFactory()
         {
-            GetAllProvider();
+            InitializeProviders();
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace Kid.Providers
             get { return _lstProvider; }
         }
 
-        private void GetAllProvider()
+        private void InitializeProviders()
         {
             _lstProvider = new List<IProvider>();            
         }
